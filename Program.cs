@@ -12,6 +12,7 @@ public static class Program
         var block = new BlockContoller();
         var wall = new BottomWallController();
         ball.Start();
+        var collision = new Collision { gameObject = ball.gameObject };
         string line;
         while ((line = Console.ReadLine()) != null)
         {
@@ -22,7 +23,6 @@ public static class Program
             foreach (var word in words.Skip(1))
             {
                 ball.OnCollisionEnter();
-                var collision = new Collision { gameObject = ball.gameObject };
                 if (word == "block")
                 {
                     block.OnCollisionEnter(collision);
