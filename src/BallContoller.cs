@@ -19,9 +19,7 @@ public class BallContoller : MonoBehaviour
 
     public void OnCollisionEnter()
     {
-        float boostedZ;
         Vector3 newVelocityZ;
-        float boostedX;
         Vector3 newVelocityX;
         // Every bounce resets speed to 15, so it stays constant whatever the collision did; e.g.
         // velocity (9, 0, 12) has length 15 and is left unchanged.
@@ -30,16 +28,14 @@ public class BallContoller : MonoBehaviour
         // above 15.
         if (!(Mathf.Abs(this.rigidbody.velocity.z) >= 3f))
         {
-            boostedZ = this.rigidbody.velocity.z * 3f;
             newVelocityZ = this.rigidbody.velocity;
-            newVelocityZ.z = boostedZ;
+            newVelocityZ.z *= 3f;
             this.rigidbody.velocity = newVelocityZ;
         }
         if (!(Mathf.Abs(this.rigidbody.velocity.x) >= 3f))
         {
-            boostedX = this.rigidbody.velocity.x * 3f;
             newVelocityX = this.rigidbody.velocity;
-            newVelocityX.x = boostedX;
+            newVelocityX.x *= 3f;
             this.rigidbody.velocity = newVelocityX;
         }
     }
