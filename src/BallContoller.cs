@@ -26,13 +26,13 @@ public class BallContoller : MonoBehaviour
         this.rigidbody.velocity = this.rigidbody.velocity.normalized * 15f;
         // A z component under 3 is tripled to avoid flat paths; zero stays zero and the speed ends
         // above 15.
-        if (!(Mathf.Abs(this.rigidbody.velocity.z) >= 3f))
+        if (Mathf.Abs(this.rigidbody.velocity.z) < 3f)
         {
             newVelocityZ = this.rigidbody.velocity;
             newVelocityZ.z *= 3f;
             this.rigidbody.velocity = newVelocityZ;
         }
-        if (!(Mathf.Abs(this.rigidbody.velocity.x) >= 3f))
+        if (Mathf.Abs(this.rigidbody.velocity.x) < 3f)
         {
             newVelocityX = this.rigidbody.velocity;
             newVelocityX.x *= 3f;
